@@ -42,6 +42,17 @@ public class SoundManager : MonoBehaviour
     public const int EFFECT_FACTORY_UPGRADE = 26;
     public const int EFFECT_QUEST_CLEAR = 27;
     public const int EFFECT_HEART_RECEIVE = 28;
+
+    /// <summary>
+    /// Effect keys by use, cast to int for PlayEffects.
+    /// </summary>
+    public enum eSoundKey
+    {
+        Success = EFFECT_FACTORY_UPGRADE,
+        Block = EFFECT_ERROR,
+        Tab = EFFECT_TAP1,
+        BuildingLevelUp = EFFECT_LEVELUP,
+    }
     public AudioSource EFFECT_BUTTON_SOURCE = null;
     public AudioSource EFFECT_BUTTON_OK_SOURCE = null;
     public AudioSource EFFECT_BUTTON_CLOSE_SOURCE = null;

@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+// The scripts keep static singletons, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Starts each test as a new run of the game would: no objects, no singletons, an empty save folder.</summary>
+public static class TestGame
+{
+    public static string Fresh()
+    {
+        Host.Reset();
+        foreach (Type type in typeof(LogoScene).Assembly.GetTypes())
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                if ((field.Name == "Instance" || field.Name == "_instance") && !field.FieldType.IsValueType && !field.IsLiteral && !field.IsInitOnly)
+                    field.SetValue(null, null);
+        string dir = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
+        Application.persistentDataPath = dir;
+        Scenes.Register();
+        return dir;
+    }
+
+    /// <summary>Runs frames for that much game time.</summary>
+    public static void Run(float seconds, float deltaTime = 1f / 30f)
+    {
+        for (float t = 0; t < seconds; t += deltaTime) Host.Step(deltaTime);
+    }
+}
