@@ -118,6 +118,7 @@ public class QuestDB
 			byteStreamCount += sizeof(int);
 
 			this.QuestDatas.Add(QuestID, new QuestMember(QuestID, questType, reserveInt1, reserveInt2, rewardType, rewardAmount, skipIf, repeat));
+			this.QuestList.Add(this.QuestDatas[QuestID]);
 		}
 		SaveFile ();
 	}
