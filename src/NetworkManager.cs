@@ -1,9 +1,11 @@
 using System;
 using System.Text;
 using SimpleJSON;
+using UnityEngine;
 
 /// <summary>
-/// Loads the master tables and writes the byte layout their cache files use.
+/// Talks to the game server, loads the master tables and writes the byte layout their cache files
+/// use.
 /// </summary>
 public class NetworkManager
 {
@@ -15,6 +17,22 @@ public class NetworkManager
     public static readonly DateTime ServerBaseTime = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 
     private static NetworkManager _instance = null;
+
+    public UserData mUserData { get { return UserData.Instance; } }
+
+    /// <summary>
+    /// Server clock minus this machine's, measured at login.
+    /// </summary>
+    TimeSpan ServerTimeOffset = TimeSpan.Zero;
+    long UserID = 0;
+
+    /// <summary>
+    /// The server's address, a setting: the text resource server_url.
+    /// </summary>
+    string ServerURL
+    {
+        get { return Resources.Load<TextAsset>("server_url").text.Trim(); }
+    }
 
     public static NetworkManager Instance
     {
@@ -84,5 +102,60 @@ public class NetworkManager
 
         QuestDB.Instance.InitDB(_json);
         QuestDB.Instance.SaveFile();
+
+        UserData.Instance.InitData(_json);
+    }
+
+    public DateTime GetServerNow()
+    {
+        return DateTime.UtcNow + ServerTimeOffset;
+    }
+
+    /// <summary>
+    /// Logs the device or account in; keeps the user and the server's clock.
+    /// </summary>
+    public void Login(string _id, int _appID, Action<JSONNode> _onSuccess, Action<int, string> _onError, Action<string> _onFail)
+    {
+        JSONClass body = new JSONClass();
+        body.Add("deviceID", new JSONData(_id));
+        body.Add("appID", new JSONData(_appID));
+
+        Request("login", body, (JSONNode N) =>
+        {
+            UserID = N["userID"].AsLong;
+            ServerTimeOffset = ServerBaseTime.AddMilliseconds(N["serverTime"].AsLong) - DateTime.UtcNow;
+            _onSuccess(N);
+        }, _onError, _onFail);
+    }
+
+    public void RequestCompleteTutorial(int _step, Action<JSONNode> _onSuccess, Action<int, string> _onError, Action<string> _onFail)
+    {
+        JSONClass body = new JSONClass();
+        body.Add("userID", new JSONData(UserID));
+        body.Add("step", new JSONData(_step));
+
+        Request("completeTutorial", body, _onSuccess, _onError, _onFail);
+    }
+
+    /// <summary>
+    /// Result 0 goes to _onSuccess, another result to _onError with the server's message, a
+    /// transport failure or time-out to _onFail.
+    /// </summary>
+    void Request(string _api, JSONNode _body, Action<JSONNode> _onSuccess, Action<int, string> _onError, Action<string> _onFail)
+    {
+        NetworkHandler.self.ResultDelegate = (string _result, byte[] _bytes) =>
+        {
+            JSONNode N = JSONNode.Parse(_result);
+            if (N["result"].AsInt == 0)
+                _onSuccess(N);
+            else
+                _onError(N["result"].AsInt, N["message"]);
+        };
+        NetworkHandler.self.ErrorDelegate = (string _result, byte[] _bytes) =>
+        {
+            _onFail(_result);
+        };
+
+        NetworkHandler.self.ServerRequest(ServerURL + _api, Encoding.UTF8.GetBytes(_body.ToString()));
     }
 }

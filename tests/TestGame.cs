@@ -29,4 +29,14 @@ public static class TestGame
     {
         for (float t = 0; t < seconds; t += deltaTime) Host.Step(deltaTime);
     }
+
+    /// <summary>Runs frames, in real time too, until the condition holds (at most about ten seconds).</summary>
+    public static void Until(Func<bool> condition)
+    {
+        for (int i = 0; i < 1000 && !condition(); i++)
+        {
+            Host.Step(1f / 30f);
+            System.Threading.Thread.Sleep(10);
+        }
+    }
 }

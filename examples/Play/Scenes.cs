@@ -20,10 +20,39 @@ public static class Scenes
         Host.RegisterScene("TitleScene", BuildTitle);
     }
 
+    static readonly string[] TitleTables = { "assistantDB", "boosterDB", "boxDB", "cityDB", "configDB", "formulaDB",
+        "itemDB", "itemGroupDB", "managerDB", "questDB", "regionDB", "shopDB" };
+
     static void BuildTitle()
     {
+        Add<TitleScene>("TitleScene", null, title =>
+        {
+            title.Version_Label = Label("Version_Label", title.transform);
+            title.LoadingImg_BG = Make("LoadingImg_BG", title.transform, false).AddComponent<Image>();
+            title.LoadingImg = Make("LoadingImg", title.LoadingImg_BG.transform).AddComponent<Image>();
+            title.LoadingImg.fillAmount = 0;
+            title.DBUserData = Resources.Load<TextAsset>("DBUserData");
+            foreach (string table in TitleTables)
+                typeof(TitleScene).GetField(table).SetValue(title, Resources.Load<TextAsset>(table));
+        });
+        Add<PopupManager>("PopupManager", null, popup =>
+        {
+            popup.Popup = Make("Popup", popup.transform, false);
+            popup.Message = Label("Message", popup.Popup.transform);
+            popup.OK = ButtonWithLabel("OK", popup.Popup.transform, out popup.OKLabel);
+            popup.Cancel = ButtonWithLabel("Cancel", popup.Popup.transform, out popup.CancelLabel);
+        });
         Add<SoundManager>("SoundManager", null, AudioSources);
+        Add<GPGManager>("GPGManager", null);
         Add<TapjoyManager>("TapjoyManager", null);
+    }
+
+    public static Button ButtonWithLabel(string name, Transform parent, out Text label)
+    {
+        GameObject go = Make(name, parent);
+        go.AddComponent<Image>();
+        label = Label("Label", go.transform);
+        return go.AddComponent<Button>();
     }
 
     /// <summary>An AudioSource with its clip for each of the component's AudioSource fields.</summary>

@@ -275,6 +275,11 @@ namespace UnityEngine
         /// <summary>Destroys every object but the kept ones, then builds the scene.</summary>
         public static void LoadSceneNow(string name)
         {
+            if (!builders.ContainsKey(name))
+            {
+                Debug.Log("Scene '" + name + "' couldn't be loaded: no builder is registered for it");
+                return;
+            }
             foreach (GameObject go in Objects.Where(o => o.transform.parent == null && !o.keep).ToList()) DestroyObject(go);
             ActiveScene = name;
             builders[name]();
