@@ -133,6 +133,7 @@ public class FactoryManager : MonoBehaviour
         /// </summary>
         public void OnInit()
         {
+            FactoryManager.Instance.FactoryUINodeMap[FactoryID].Name.text = Name;
             if (Level <= 0)
             {                
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Level.text = string.Empty;

@@ -119,6 +119,46 @@ public class UserData
             InitData(JSONNode.Parse(PlayerPrefs.GetString(SaveKey)));
     }
 
+    /// <summary>
+    /// Writes the record, its factories from FactoryManager, into PlayerPrefs.
+    /// </summary>
+    public void SaveData()
+    {
+        JSONClass json = FactoryManager.Instance.GetJson();
+
+        JSONClass info = new JSONClass();
+        info.Add("money", new JSONData(TotalMoney.number));
+        info.Add("moneyLength", new JSONData(TotalMoney.length));
+        info.Add("heart", new JSONData(heart));
+        info.Add("currentCityCode", new JSONData(currentCityCode));
+        info.Add("selectedAssistantID", new JSONData(selectedAssistantID));
+        info.Add("exp", new JSONData(exp));
+        info.Add("level", new JSONData(level));
+        info.Add("tutorialStep", new JSONData(tutorialStep));
+        info.Add("questIndex", new JSONData(questIndex));
+        info.Add("factoryBoost", new JSONData(factoryBoost));
+        info.Add("tabBoost", new JSONData(tabBoost));
+        json.Add("userInfo", info);
+
+        foreach (KeyValuePair<int, int> city in CityInfos)
+        {
+            JSONClass member = new JSONClass();
+            member.Add("cityCode", new JSONData(city.Key));
+            member.Add("state", new JSONData(city.Value));
+            json["listMemberCity"].AsArray.Add(member);
+        }
+
+        foreach (KeyValuePair<int, InventoryProduct> product in InventoryProductInfos)
+        {
+            JSONClass member = new JSONClass();
+            member.Add("itemID", new JSONData(product.Key));
+            member.Add("isAvailable", new JSONData(product.Value.isAvailable));
+            json["listMemberInventory"].AsArray.Add(member);
+        }
+
+        PlayerPrefs.SetString(SaveKey, json.ToString());
+    }
+
     public float GetFactoryBoost()
     {
         return factoryBoost;

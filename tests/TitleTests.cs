@@ -43,7 +43,6 @@ public class TitleTests
         try
         {
             StartTitle();
-            Host.RegisterScene("MainScene", () => new GameObject("MainScene"));
             TestGame.Run(2.1f);
             Assert.Equal("Google Play Games login failed.\nRetry or login as guest?", Text("PopupManager/Popup/Message"));
             Assert.Equal(("RETRY", "GUEST"), (Text("PopupManager/Popup/OK/Label"), Text("PopupManager/Popup/Cancel/Label")));

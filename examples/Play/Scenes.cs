@@ -18,6 +18,7 @@ public static class Scenes
         Application.identifier = Identifier;
         Host.RegisterScene("LogoScene", () => Add<LogoScene>("LogoScene", null));
         Host.RegisterScene("TitleScene", BuildTitle);
+        Host.RegisterScene("MainScene", BuildMain);
     }
 
     static readonly string[] TitleTables = { "assistantDB", "boosterDB", "boxDB", "cityDB", "configDB", "formulaDB",
@@ -47,11 +48,56 @@ public static class Scenes
         Add<TapjoyManager>("TapjoyManager", null);
     }
 
-    public static Button ButtonWithLabel(string name, Transform parent, out Text label)
+    static void BuildMain()
+    {
+        Add<MainScene>("MainScene", null, main => main.Txt_TotalMoney = Label("Txt_TotalMoney", main.transform));
+        Add<TutorialManager>("TutorialManager", null);
+        Add<WareHouseManager>("WareHouseManager", null);
+        Add<QuestList>("QuestList", null, quest => quest.QuestName = Label("QuestName", quest.transform));
+        Add<UIEffectManager>("UIEffectManager", null, effect => effect.Img_Coin = new Sprite { name = "coin" });
+        Add<UITextAppearManager>("UITextAppearManager", null);
+        Add<FactoryManager>("FactoryManager", null, factories =>
+        {
+            factories.ToastMessage = Make("ToastMessage", factories.transform, false);
+            factories.Img_Source_Btn_Block = new Sprite { name = "btn_block" };
+            factories.Img_Source_Btn_Unlock = new Sprite { name = "btn_unlock" };
+            factories.FactoryUINodes = new FactoryManager.FactoryUINode[10];
+            for (int i = 0; i < 10; i++)
+                factories.FactoryUINodes[i] = FactoryNode(i + 1, factories.transform);
+        });
+    }
+
+    /// <summary>A factory's row with the children FactoryManager's Awake looks up.</summary>
+    static FactoryManager.FactoryUINode FactoryNode(int id, Transform parent)
+    {
+        FactoryManager.FactoryUINode node = new FactoryManager.FactoryUINode();
+        node.ID = id;
+        node.Root = Make("Factory" + id, parent).transform;
+        node.Root.position = new Vector3(0, -100 * id, 0);
+        node.IconImg = Make("IconImg", node.Root).AddComponent<Image>();
+        Transform bases = Make("Base", node.Root).transform;
+        Label("Name", bases);
+        Transform levelBG = Make("LevelBG", bases).transform;
+        Make("Gauge", levelBG).AddComponent<Image>();
+        Label("Level", levelBG).gameObject.AddComponent<Animation>();
+        Label("Amount", Make("AmountBG", bases).transform);
+        Make("Gauge", bases).AddComponent<Image>().fillAmount = 0;
+        Label("Value", bases);
+        Label("Timer", Make("TimeBG", bases).transform);
+        ButtonWithLabel("UpgradeButton", bases, out _, "Price");
+        Label("Price", Make("LockButton", bases).transform);
+        Make("UpgradeMaxLevel", bases, false);
+        Make("Icon", bases).AddComponent<Image>().gameObject.AddComponent<Button>();
+        Label("Label", Make("Manager", bases).AddComponent<Image>().transform);
+        ButtonWithLabel("Block", node.Root, out _);
+        return node;
+    }
+
+    public static Button ButtonWithLabel(string name, Transform parent, out Text label, string labelName = "Label")
     {
         GameObject go = Make(name, parent);
         go.AddComponent<Image>();
-        label = Label("Label", go.transform);
+        label = Label(labelName, go.transform);
         return go.AddComponent<Button>();
     }
 
