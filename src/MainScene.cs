@@ -2,8 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The main screen: the money label, money and experience, and saving the record when the game is
-/// paused or closed.
+/// The main screen: the money label, money and experience, the market prices, hearts, and saving
+/// the record when the game is paused or closed.
 /// </summary>
 public class MainScene : MonoBehaviour
 {
@@ -19,6 +19,8 @@ public class MainScene : MonoBehaviour
     void Start()
     {
         Txt_TotalMoney.text = "$" + UserData.Instance.TotalMoney.ToWon();
+
+        MarketPriceManager.Instance.marketPriceRefresh((SimpleJSON.JSONNode N) => { });
 
         SoundManager.Instance.PlayBGM(SoundManager.BGM_GAME);
     }
@@ -49,6 +51,20 @@ public class MainScene : MonoBehaviour
 
             SoundManager.Instance.PlayEffects(SoundManager.EFFECT_LEVELUP);
         }
+    }
+
+    /// <summary>
+    /// Offers 2 hearts for watching an ad.
+    /// </summary>
+    public void OpenHeartPopup()
+    {
+        PopupManager.Instance.SetPopup(Language.Str.HEART_MESSAGE_GREAT_OFFER, () =>
+        {
+            mAdsManager.Instance.ShowAD(() =>
+            {
+                UserData.Instance.heart += 2;
+            });
+        }, Language.Str.WATCH_AD, Language.Str.LATER);
     }
 
     void OnApplicationPause(bool _pause)

@@ -26,7 +26,8 @@ namespace GoogleMobileAds.Api
 
     public class RewardBasedVideoAd
     {
-        public static RewardBasedVideoAd Instance { get; } = new RewardBasedVideoAd();
+        static RewardBasedVideoAd instance = new RewardBasedVideoAd();
+        public static RewardBasedVideoAd Instance { get { return instance; } }
 
         /// <summary>Not Google's: while true, LoadAd loads nothing, as when no ad is to be had.</summary>
         public static bool NoFill;

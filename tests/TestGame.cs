@@ -18,6 +18,9 @@ public static class TestGame
             foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
                 if ((field.Name == "Instance" || field.Name == "_instance") && !field.FieldType.IsValueType && !field.IsLiteral && !field.IsInitOnly)
                     field.SetValue(null, null);
+        MarketPriceManager._Ready = true;
+        typeof(GoogleMobileAds.Api.RewardBasedVideoAd).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic)
+            .SetValue(null, Activator.CreateInstance(typeof(GoogleMobileAds.Api.RewardBasedVideoAd), true));
         string dir = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
         Application.persistentDataPath = dir;
         Scenes.Register();

@@ -81,6 +81,7 @@ public static class Program
         {
             line.Append("  fill ").Append(image.fillAmount.ToString("0.00", CultureInfo.InvariantCulture));
             if (image.color != Color.white) line.Append(' ').Append(image.color);
+            if (image.sprite != null) line.Append(" sprite ").Append(image.sprite.name);
         }
         if (go.GetComponent<Button>() != null) line.Append("  [button]");
         if (go.GetComponent<AudioSource>() is AudioSource audio && audio.isPlaying) line.Append("  (playing)");

@@ -46,6 +46,7 @@ public static class Scenes
         Add<SoundManager>("SoundManager", null, AudioSources);
         Add<GPGManager>("GPGManager", null);
         Add<TapjoyManager>("TapjoyManager", null);
+        Add<MarketPriceManager>("MarketPriceManager", null);
     }
 
     static void BuildMain()
@@ -56,6 +57,18 @@ public static class Scenes
         Add<QuestList>("QuestList", null, quest => quest.QuestName = Label("QuestName", quest.transform));
         Add<UIEffectManager>("UIEffectManager", null, effect => effect.Img_Coin = new Sprite { name = "coin" });
         Add<UITextAppearManager>("UITextAppearManager", null);
+        Add<TipManager>("TipManager", null, tip =>
+        {
+            tip.TipBG = ButtonWithLabel("TipBG", tip.transform, out tip.TextTip, "TextTip");
+            tip.ImageArrow = Make("ImageArrow", tip.TipBG.transform, false).AddComponent<Image>();
+            tip.Source_Img_PriceUp = new Sprite { name = "arrow_up" };
+            tip.Source_Img_PriceDown = new Sprite { name = "arrow_down" };
+        });
+        Add<MarketManager>("MarketManager", null, market =>
+        {
+            market.TravelPanel = Make("TravelPanel", market.transform, false);
+            market.TravelCityName = Label("CityName", market.TravelPanel.transform);
+        });
         Add<FactoryManager>("FactoryManager", null, factories =>
         {
             factories.ToastMessage = Make("ToastMessage", factories.transform, false);

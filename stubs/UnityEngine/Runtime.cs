@@ -44,7 +44,11 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) { Console.WriteLine(message); }
-        public static void LogException(Exception e) { Console.WriteLine(e); }
+        /// <summary>The exception and where it was thrown, on one line.</summary>
+        public static void LogException(Exception e)
+        {
+            Console.WriteLine(e.GetType().Name + ": " + e.Message + " (" + e.TargetSite + ")");
+        }
     }
 
     public enum SystemLanguage
