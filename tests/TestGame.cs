@@ -19,10 +19,12 @@ public static class TestGame
                 if ((field.Name == "Instance" || field.Name == "_instance") && !field.FieldType.IsValueType && !field.IsLiteral && !field.IsInitOnly)
                     field.SetValue(null, null);
         MarketPriceManager._Ready = true;
+        Facebook.Unity.FB.LogOut();
         typeof(GoogleMobileAds.Api.RewardBasedVideoAd).GetField("instance", BindingFlags.Static | BindingFlags.NonPublic)
             .SetValue(null, Activator.CreateInstance(typeof(GoogleMobileAds.Api.RewardBasedVideoAd), true));
         string dir = Path.Combine(Path.GetTempPath(), "game-test-" + Guid.NewGuid().ToString("N"));
         Application.persistentDataPath = dir;
+        Directory.CreateDirectory(dir);
         Scenes.Register();
         return dir;
     }

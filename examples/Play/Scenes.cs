@@ -47,6 +47,7 @@ public static class Scenes
         Add<GPGManager>("GPGManager", null);
         Add<TapjoyManager>("TapjoyManager", null);
         Add<MarketPriceManager>("MarketPriceManager", null);
+        Add<FBManager>("FBManager", null);
     }
 
     static void BuildMain()
