@@ -8,22 +8,11 @@ using Xunit;
 
 public class MarketTests
 {
-    static string Text(string path) { return Host.Find(path).GetComponent<Text>().text; }
-
     static GameObject Arrow { get { return Host.Find("TipManager/TipBG/ImageArrow"); } }
 
-    /// <summary>The main scene with the saved record edited, its prices loaded.</summary>
     static long StartMain(Action<JSONNode> edit = null)
     {
-        TestGame.Fresh();
-        Host.LoadSceneNow("TitleScene");
-        Host.Step(0.01f);
-        long table = MarketPriceManager.Instance.marketStepCodeCurrent;
-        JSONNode record = JSON.Parse(Resources.Load<TextAsset>("DBUserData").text);
-        if (edit != null) edit(record);
-        PlayerPrefs.SetString("UserData", record.ToString());
-        UserData.Instance.LoadData();
-        Host.LoadSceneNow("MainScene");
+        long table = TestGame.StartMain(edit);
         TestGame.Run(0.2f);
         return table;
     }
@@ -77,26 +66,26 @@ public class MarketTests
     public void TipsFollowTheAssistant()
     {
         StartMain(Assistant(2));
-        Assert.Contains(Text("TipManager/TipBG/TextTip"), Language.Str.tip_list_some_info);
+        Assert.Contains(TestGame.Text("TipManager/TipBG/TextTip"), Language.Str.tip_list_some_info);
         Assert.False(Arrow.activeSelf);
         Assert.False(Host.Find("TipManager/TipBG").GetComponent<Image>().raycastTarget);
         TipManager.Instance.TextTip.text = "";
         TestGame.Run(14.5f, 0.5f);
-        Assert.Equal("", Text("TipManager/TipBG/TextTip"));
+        Assert.Equal("", TestGame.Text("TipManager/TipBG/TextTip"));
         TestGame.Run(1f, 0.5f);
-        Assert.Contains(Text("TipManager/TipBG/TextTip"), Language.Str.tip_list_some_info);
+        Assert.Contains(TestGame.Text("TipManager/TipBG/TextTip"), Language.Str.tip_list_some_info);
 
         StartMain(Assistant(8));
         OnlyTip(new UserData.MarketProduct(1, 5, 10, 2, 0));
-        Assert.Matches("^Sugar prices (lowest|highest) in London!$", Text("TipManager/TipBG/TextTip"));
-        Assert.Equal(Text("TipManager/TipBG/TextTip").Contains("lowest") ? "arrow_down" : "arrow_up", Arrow.GetComponent<Image>().sprite.name);
+        Assert.Matches("^Sugar prices (lowest|highest) in London!$", TestGame.Text("TipManager/TipBG/TextTip"));
+        Assert.Equal(TestGame.Text("TipManager/TipBG/TextTip").Contains("lowest") ? "arrow_down" : "arrow_up", Arrow.GetComponent<Image>().sprite.name);
 
         StartMain(Assistant(5));
         OnlyTip(new UserData.MarketProduct(3, 1200, 640, 3, 0));
-        Assert.Equal("$1,200 Knife shortage in Paris!", Text("TipManager/TipBG/TextTip"));
+        Assert.Equal("$1,200 Knife shortage in Paris!", TestGame.Text("TipManager/TipBG/TextTip"));
         Assert.Equal(("arrow_up", true), (Arrow.GetComponent<Image>().sprite.name, Arrow.activeSelf));
         OnlyTip(new UserData.MarketProduct(3, 640, 640, 3, 0));
-        Assert.Equal("$640 Knife sale in Paris!", Text("TipManager/TipBG/TextTip"));
+        Assert.Equal("$640 Knife sale in Paris!", TestGame.Text("TipManager/TipBG/TextTip"));
         Assert.Equal("arrow_down", Arrow.GetComponent<Image>().sprite.name);
     }
 
@@ -106,7 +95,7 @@ public class MarketTests
         StartMain(Assistant(5));
         OnlyTip(new UserData.MarketProduct(2, 90, 80, 2, 0));
         Program.Click("TipManager/TipBG");
-        Assert.Equal("London", Text("MarketManager/TravelPanel/CityName"));
+        Assert.Equal("London", TestGame.Text("MarketManager/TravelPanel/CityName"));
         Assert.True(SoundManager.Instance.BGM_TRAVEL_SOURCE.isPlaying);
         Assert.Equal(1, SoundManager.Instance.EFFECT_AIRPLANE_SOURCE.oneShotCount);
         TestGame.Run(1.9f);
@@ -125,7 +114,7 @@ public class MarketTests
 
         OnlyTip(new UserData.MarketProduct(2, 90, 80, 5, 0));
         Program.Click("TipManager/TipBG");
-        Assert.Equal("Seoul\nhas not been\nunlocked.", Text("PopupManager/Popup/Message"));
+        Assert.Equal("Seoul\nhas not been\nunlocked.", TestGame.Text("PopupManager/Popup/Message"));
         Assert.False(Host.Find("MarketManager/TravelPanel").activeSelf);
         TestGame.Run(2.5f);
         Assert.Equal((2, 4), (UserData.Instance.currentCityCode, UserData.Instance.heart));
@@ -141,8 +130,8 @@ public class MarketTests
         });
         OnlyTip(new UserData.MarketProduct(2, 90, 80, 2, 0));
         Program.Click("TipManager/TipBG");
-        Assert.Equal(Language.Str.HEART_MESSAGE_GREAT_OFFER, Text("PopupManager/Popup/Message"));
-        Assert.Equal(("WATCH AD", "LATER"), (Text("PopupManager/Popup/OK/Label"), Text("PopupManager/Popup/Cancel/Label")));
+        Assert.Equal(Language.Str.HEART_MESSAGE_GREAT_OFFER, TestGame.Text("PopupManager/Popup/Message"));
+        Assert.Equal(("WATCH AD", "LATER"), (TestGame.Text("PopupManager/Popup/OK/Label"), TestGame.Text("PopupManager/Popup/Cancel/Label")));
         Program.Click("PopupManager/Popup/Cancel");
         Assert.False(Host.Find("PopupManager/Popup").activeSelf);
         Assert.Equal(0, UserData.Instance.heart);

@@ -2,7 +2,9 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using SimpleJSON;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // The scripts keep static singletons, so tests run one at a time.
@@ -11,6 +13,14 @@ using Xunit;
 /// <summary>Starts each test as a new run of the game would: no objects, no singletons, an empty save folder.</summary>
 public static class TestGame
 {
+    /// <summary>The tests read the English texts, whatever the machine's language.</summary>
+    [System.Runtime.CompilerServices.ModuleInitializer]
+    internal static void English()
+    {
+        Environment.SetEnvironmentVariable("LC_ALL", null);
+        Environment.SetEnvironmentVariable("LANG", "C.UTF-8");
+    }
+
     public static string Fresh()
     {
         Host.Reset();
@@ -43,5 +53,27 @@ public static class TestGame
             Host.Step(1f / 30f);
             System.Threading.Thread.Sleep(10);
         }
+    }
+
+    public static string Text(string path) { return Host.Find(path).GetComponent<Text>().text; }
+
+    /// <summary>
+    /// The main scene as the game reaches it: the title scene's objects and tables, the saved record
+    /// (the starting one, edited), then the main scene's first frames. Gives the price table the
+    /// market held before the main scene.
+    /// </summary>
+    public static long StartMain(Action<JSONNode> edit = null)
+    {
+        Fresh();
+        Host.LoadSceneNow("TitleScene");
+        Host.Step(0.01f);
+        long table = MarketPriceManager.Instance.marketStepCodeCurrent;
+        JSONNode record = JSON.Parse(Resources.Load<TextAsset>("DBUserData").text);
+        if (edit != null) edit(record);
+        PlayerPrefs.SetString("UserData", record.ToString());
+        UserData.Instance.LoadData();
+        Host.LoadSceneNow("MainScene");
+        Host.Step(0.01f);
+        return table;
     }
 }

@@ -12,8 +12,6 @@ using Xunit;
 
 public class TitleTests
 {
-    static string Text(string path) { return Host.Find(path).GetComponent<Text>().text; }
-
     static bool PopupShown { get { return Host.Find("PopupManager/Popup").activeSelf; } }
 
     static void Click(string path) { Program.Click(path); }
@@ -31,7 +29,7 @@ public class TitleTests
     public void TitleShowsTheVersionAndLoadsTheTables()
     {
         string dir = StartTitle();
-        Assert.Equal("Ver 1.0.0", Text("TitleScene/Version_Label"));
+        Assert.Equal("Ver 1.0.0", TestGame.Text("TitleScene/Version_Label"));
         Assert.True(File.Exists(Path.Combine(dir, "QuestDB.dat")));
         Assert.Equal(5, UserData.Instance.heart);
     }
@@ -44,8 +42,8 @@ public class TitleTests
         {
             StartTitle();
             TestGame.Run(2.1f);
-            Assert.Equal("Google Play Games login failed.\nRetry or login as guest?", Text("PopupManager/Popup/Message"));
-            Assert.Equal(("RETRY", "GUEST"), (Text("PopupManager/Popup/OK/Label"), Text("PopupManager/Popup/Cancel/Label")));
+            Assert.Equal("Google Play Games login failed.\nRetry or login as guest?", TestGame.Text("PopupManager/Popup/Message"));
+            Assert.Equal(("RETRY", "GUEST"), (TestGame.Text("PopupManager/Popup/OK/Label"), TestGame.Text("PopupManager/Popup/Cancel/Label")));
 
             Click("PopupManager/Popup/OK");
             Assert.True(PopupShown);
@@ -67,7 +65,7 @@ public class TitleTests
         TestGame.Run(2.1f);
         Click("PopupManager/Popup/Cancel");
         TestGame.Until(() => PopupShown);
-        Assert.Equal(Language.Str.POPUP_MESSAGE_NETWORKFAIL, Text("PopupManager/Popup/Message"));
+        Assert.Equal(Language.Str.POPUP_MESSAGE_NETWORKFAIL, TestGame.Text("PopupManager/Popup/Message"));
 
         GameServer server = new GameServer();
         try
@@ -77,7 +75,7 @@ public class TitleTests
             TestGame.Run(2.1f);
             Click("PopupManager/Popup/Cancel");
             TestGame.Until(() => PopupShown);
-            Assert.Equal("Unknown app ID -1.", Text("PopupManager/Popup/Message"));
+            Assert.Equal("Unknown app ID -1.", TestGame.Text("PopupManager/Popup/Message"));
             Assert.Equal("TitleScene", Host.ActiveScene);
         }
         finally { server.Stop(); }
@@ -147,7 +145,7 @@ public class TitleTests
             Advertisement.NoFill = true;
             mAdsManager.Instance.ShowAD(() => rewards += 100);
             Assert.Equal(11, rewards);
-            Assert.Equal("Please retry later.", Text("PopupManager/Popup/Message"));
+            Assert.Equal("Please retry later.", TestGame.Text("PopupManager/Popup/Message"));
             Advertisement.NoFill = false;
             mAdsManager.Instance.ShowAD(() => rewards += 100);
             Assert.Equal(111, rewards);
