@@ -256,7 +256,7 @@ namespace UnityEngine
         /// <summary>Forgets every object, timer and setting read so far, as a new run would.</summary>
         public static void Reset()
         {
-            foreach (GameObject go in Objects.ToList()) go.destroyed = true;
+            foreach (GameObject go in Objects.ToList()) DestroyObject(go);
             Objects.Clear(); Behaviours.Clear(); coroutines.Clear(); invokes.Clear(); sceneLoads.Clear();
             pendingScene = null; ActiveScene = null;
             Time.time = 0; Time.deltaTime = 0;
