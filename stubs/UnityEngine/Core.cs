@@ -120,10 +120,10 @@ namespace UnityEngine
 
         public Vector3 position;
 
-        public Transform parent { get { return _parent; } set { SetParent(value); } }
+        public Transform parent { get { return _parent; } }
         public int childCount { get { return children.Count; } }
 
-        public void SetParent(Transform p, bool worldPositionStays = true)
+        public void SetParent(Transform p)
         {
             if (_parent != null) _parent.children.Remove(this);
             _parent = p;

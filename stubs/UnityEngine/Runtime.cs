@@ -23,7 +23,6 @@ namespace UnityEngine
     public static class Mathf
     {
         public static int Abs(int v) { return Math.Abs(v); }
-        public static float Abs(float v) { return Math.Abs(v); }
         public static int Clamp(int v, int min, int max) { return Math.Clamp(v, min, max); }
         public static int FloorToInt(float f) { return (int)Math.Floor(f); }
         public static float Lerp(float a, float b, float t) { return a + (b - a) * Math.Clamp(t, 0f, 1f); }
@@ -38,7 +37,6 @@ namespace UnityEngine
         static readonly System.Random random = new System.Random();
         /// <summary>max is excluded.</summary>
         public static int Range(int min, int max) { return max <= min ? min : random.Next(min, max); }
-        public static float Range(float min, float max) { return min + (float)random.NextDouble() * (max - min); }
     }
 
     public static class Debug
@@ -54,7 +52,7 @@ namespace UnityEngine
     public enum SystemLanguage
     {
         English, Korean, Japanese, ChineseSimplified, ChineseTraditional, German, French, Spanish,
-        Portuguese, Polish, Russian, Indonesian, Hindi, Thai, Turkish, Vietnamese, Italian, Unknown
+        Portuguese, Polish, Russian, Indonesian, Hindi, Thai, Turkish, Vietnamese, Unknown
     }
 
     public static class Application
@@ -80,10 +78,10 @@ namespace UnityEngine
                 if (string.IsNullOrEmpty(lang)) lang = Environment.GetEnvironmentVariable("LANG") ?? string.Empty;
                 lang = lang.ToLowerInvariant();
                 if (lang.StartsWith("zh")) return lang.Contains("tw") || lang.Contains("hk") || lang.Contains("hant") ? SystemLanguage.ChineseTraditional : SystemLanguage.ChineseSimplified;
-                string[] codes = { "ko", "ja", "de", "fr", "es", "pt", "pl", "ru", "id", "hi", "th", "tr", "vi", "it", "en" };
+                string[] codes = { "ko", "ja", "de", "fr", "es", "pt", "pl", "ru", "id", "hi", "th", "tr", "vi", "en" };
                 SystemLanguage[] langs = { SystemLanguage.Korean, SystemLanguage.Japanese, SystemLanguage.German, SystemLanguage.French,
                     SystemLanguage.Spanish, SystemLanguage.Portuguese, SystemLanguage.Polish, SystemLanguage.Russian, SystemLanguage.Indonesian,
-                    SystemLanguage.Hindi, SystemLanguage.Thai, SystemLanguage.Turkish, SystemLanguage.Vietnamese, SystemLanguage.Italian, SystemLanguage.English };
+                    SystemLanguage.Hindi, SystemLanguage.Thai, SystemLanguage.Turkish, SystemLanguage.Vietnamese, SystemLanguage.English };
                 int i = Array.FindIndex(codes, c => lang.StartsWith(c));
                 return i < 0 ? SystemLanguage.Unknown : langs[i];
             }
