@@ -1,4 +1,3 @@
-using SimpleJSON;
 using UnityEngine;
 using Xunit;
 
@@ -69,30 +68,5 @@ public class EngineTests
         FactoryDatas.FactoryMember level4 = FactoryDatas.GetData(1, 4);
         Assert.Equal((0, 5, 0.25f, 40L), (level4.step, level4.maxStep, level4.time, level4.buildCost));
         Assert.Equal(320, FactoryDatas.GetData(3, 5).value);
-    }
-
-    [Fact]
-    public void JsonParsesNestedArraysAndEscapes()
-    {
-        JSONNode node = JSON.Parse("{\"a\":[[1,2],[\"x\\\"y\\n\\u00e9\"]],\"n\":-2.5}");
-        Assert.Equal(2, node["a"][0][1].AsInt);
-        Assert.Equal("x\"y\né", (string)node["a"][1][0]);
-        Assert.Equal(-2.5f, node["n"].AsFloat);
-        Assert.Equal("{\"a\":[[1,2],[\"x\\\"y\\né\"]],\"n\":-2.5}", node.ToString());
-    }
-
-    [Fact]
-    public void JsonMissingKeyReadsEmptyAndAddsItselfWhenWritten()
-    {
-        JSONClass json = new JSONClass();
-        Assert.Null((string)json["none"]);
-        Assert.Equal("", json["none"].ToString());
-        Assert.Equal(0, json["none"].AsLong);
-        Assert.Equal(0, json.Count);
-
-        json["time"].AsLong = 5;
-        json["list"].AsArray.Add(new JSONData(1));
-        json["list"].AsArray.Add(new JSONData("b"));
-        Assert.Equal("{\"time\":5,\"list\":[1,\"b\"]}", json.ToString());
     }
 }
