@@ -307,8 +307,8 @@ public class LanguagePackBR : LanguagePackBase
         MONEY_BIG_UNIT.Add("jj");
         MONEY_BIG_UNIT.Add("kk");
         MONEY_BIG_UNIT.Add("ll");
-        MONEY_BIG_UNIT.Add("nn");
         MONEY_BIG_UNIT.Add("mm");
+        MONEY_BIG_UNIT.Add("nn");
         MONEY_BIG_UNIT.Add("oo");
         MONEY_BIG_UNIT.Add("pp");
         MONEY_BIG_UNIT.Add("qq");

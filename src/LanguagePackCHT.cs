@@ -41,7 +41,7 @@ public class LanguagePackCHT : LanguagePackBase
         SALE_FORMAT = "多{0}個";
         WATCH_AD	= "觀看廣告";
         WATCH_AD_2	= "觀看廣告";
-        UPGRADE		= "上傳";
+        UPGRADE		= "升級";
         LATER		= "稍後";
         HIRE		= "雇用";
         LEVELUP_TITLE = "升級！";
@@ -278,8 +278,8 @@ public class LanguagePackCHT : LanguagePackBase
             "jj",
             "kk",
             "ll",
-            "nn",
             "mm",
+            "nn",
             "oo",
             "pp",
             "qq",

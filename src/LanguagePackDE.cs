@@ -254,8 +254,8 @@ public class LanguagePackDE : LanguagePackBase
 		this.MONEY_BIG_UNIT.Add("jj");
 		this.MONEY_BIG_UNIT.Add("kk");
 		this.MONEY_BIG_UNIT.Add("ll");
-		this.MONEY_BIG_UNIT.Add("nn");
 		this.MONEY_BIG_UNIT.Add("mm");
+		this.MONEY_BIG_UNIT.Add("nn");
 		this.MONEY_BIG_UNIT.Add("oo");
 		this.MONEY_BIG_UNIT.Add("pp");
 		this.MONEY_BIG_UNIT.Add("qq");

@@ -245,7 +245,7 @@ public class LanguagePackEN : LanguagePackBase
         // "B", "T" and so on, so the list order is the scale order and must not be reshuffled or
         // have entries inserted in the middle.
         MONEY_BIG_UNIT = new List<string>()
-            { "K", "M", "B", "T", "Qd", "Qt", "Sx", "Sp", "O", "N", "D", "hh", "ii", "jj", "kk", "ll", "nn", "mm", "oo", "pp", "qq", "rr", "ss", "tt", "uu", "vv", "ww", "xx", "yy", "zz" };
+            { "K", "M", "B", "T", "Qd", "Qt", "Sx", "Sp", "O", "N", "D", "hh", "ii", "jj", "kk", "ll", "mm", "nn", "oo", "pp", "qq", "rr", "ss", "tt", "uu", "vv", "ww", "xx", "yy", "zz" };
 
 
         // Suffix appended to every data file name below, e.g. "item_names_" + "en" gives

@@ -66,7 +66,7 @@ public class LanguagePackES : LanguagePackBase
 		// {0} is the protection time and {1} the cost. The \n breaks split the question over three
 		// lines.
 		POPUP_SECURITY_FORMAT_BUY_MONEY = "¿Estás seguro de que quieres\n{0} de seguridad\npor {1}$?";	// time / cost
-		POPUP_SECURITY_FORMAT_BUY_GEM = "¿Estás seguro de que quieres\n{0} de seguridad\npor {1}$ Gemas?";	// time / cost
+		POPUP_SECURITY_FORMAT_BUY_GEM = "¿Estás seguro de que quieres\n{0} de seguridad\npor {1} Gemas?";	// time / cost
 		POPUP_SECURITY_FAILED = "Error al comprar la seguridad-";
 
 		POPUP_INVENTORY_FULL = "El inventario está Lleno.";
@@ -94,7 +94,7 @@ public class LanguagePackES : LanguagePackBase
 		POPUP_RANK_FAIL = "Fallo al conseguir la clasificación.";
 
 		POPUP_CHAT_SEND_FAIL = "Fallo al enviar un mensaje del chat. Inténtalo de nuevo.";
-		POPUP_CHAT_GET_FAIL = "Fallo al conseguir la clasificación. Inténtalo de nuevo.";
+		POPUP_CHAT_GET_FAIL = "Fallo al conseguir la lista del chat. Inténtalo de nuevo.";
 
 		POPUP_RND_INACTIVE_ERROR = "Error del centro inactivo de I+D.";
 		POPUP_RND_INACTIVE_FAIL = "Fallo del centro inactivo de I+D.";
@@ -200,7 +200,7 @@ public class LanguagePackES : LanguagePackBase
 
 		RND_UPGRADE_TITLE_SUCCESS = "¡ÉXITO!";
 		RND_UPGRADE_MESSAGE_SUCCESS = "¡MEJORA COMPLETADA!";
-		RND_UPGRADE_TITLE_FAIL = "Fallida la recarga de corazones.";
+		RND_UPGRADE_TITLE_FAIL = "FALLIDO";
 		RND_UPGRADE_MESSAGE_FAIL = "¡FALLO EN I+D!";
 
 		// Shop //
@@ -325,8 +325,8 @@ public class LanguagePackES : LanguagePackBase
 			MONEY_BIG_UNIT.Add("kk");
 			MONEY_BIG_UNIT.Add("ll");
 
-			MONEY_BIG_UNIT.Add("nn");
 			MONEY_BIG_UNIT.Add("mm");
+			MONEY_BIG_UNIT.Add("nn");
 			MONEY_BIG_UNIT.Add("oo");
 			MONEY_BIG_UNIT.Add("pp");
 			MONEY_BIG_UNIT.Add("qq");

@@ -118,7 +118,7 @@ public class LanguagePackID : LanguagePackBase
         RETURNING_MESSAGE_ROOT1                 = "Anda mendapatkan";
         // "\n" splits the line, and the TextMeshPro/Unity rich-text color tag wraps the bonus
         // phrase. The tag must stay balanced or the markup shows as raw text.
-        RETURNING_MESSAGE_ROOT2                 = "selama Anda pergi. \nTonton iklan untuk\n<color=# B0fa40> PENDAPATAN GANDA!</color>";
+        RETURNING_MESSAGE_ROOT2                 = "selama Anda pergi. \nTonton iklan untuk\n<color=#B0fa40> PENDAPATAN GANDA!</color>";
         RETURNING_MESSAGE_DOUBLE1               = "Anda menghasilkan";
         RETURNING_MESSAGE_DOUBLE2               = "selama Anda pergi!\n\n";
         RETURNING_FORMAT_TITLE                  = "";
@@ -260,13 +260,11 @@ public class LanguagePackID : LanguagePackBase
         };
 
         // Suffixes for large money amounts, in increasing order. The order matters, so adding,
-        // removing or swapping an entry shifts every larger suffix. The list keeps "nn" before
-        // "mm" and has no "ll"-to-"mm" gap beyond that, so changing it would change displayed
-        // units.
+        // removing or swapping an entry shifts every larger suffix.
         MONEY_BIG_UNIT                          = new List<string>
         {
             "K","M", "B", "T", "aa","bb","cc","dd","ee","ff",
-            "gg", "hh", "ii", "jj", "kk","ll", "nn", "mm", "oo", "pp",
+            "gg", "hh", "ii", "jj", "kk","ll", "mm", "nn", "oo", "pp",
             "qq", "rr", "ss","tt","uu","vv","ww","xx","yy", "zz"
         };
 

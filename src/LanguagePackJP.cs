@@ -264,7 +264,7 @@ public class LanguagePackJP : LanguagePackBase
 
         // Unit suffixes in ascending order. Each entry is one step above the previous one, so the
         // index order is the magnitude order; inserting or reordering an entry shifts every larger
-        // suffix. Note "nn" comes before "mm" in this list.
+        // suffix.
         MONEY_BIG_UNIT = new List<string> {
                         "K",
                         "M",
@@ -282,8 +282,8 @@ public class LanguagePackJP : LanguagePackBase
                         "jj",
                         "kk",
                         "ll",
-                        "nn",
                         "mm",
+                        "nn",
                         "oo",
                         "pp",
                         "qq",

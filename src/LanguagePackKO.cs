@@ -312,8 +312,8 @@ public class LanguagePackKO : LanguagePackBase
         MONEY_BIG_UNIT.Add("ll");	//;"Quindecillion
         // The trailing comments give the scale name of each slot. The suffix string is what gets
         // displayed.
-        MONEY_BIG_UNIT.Add("nn");	//;Sexdecillion	(UK: Sexdecillion)
-        MONEY_BIG_UNIT.Add("mm");	//;"Septendecillion
+        MONEY_BIG_UNIT.Add("mm");	//;Sexdecillion	(UK: Sexdecillion)
+        MONEY_BIG_UNIT.Add("nn");	//;"Septendecillion
         MONEY_BIG_UNIT.Add("oo");	//;"Octodecillion
         MONEY_BIG_UNIT.Add("pp");	//;Novemdecillion
         MONEY_BIG_UNIT.Add("qq");	//;"Vigintillion

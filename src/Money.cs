@@ -145,8 +145,8 @@ public class Money {
         length = cal_length;
     }
 
-    public void MulMoney(float _val) {
-        if (_val == 0f) {
+    public void MulMoney(double _val) {
+        if (_val == 0f || number == "0") {
             number = "0";
             length = 1;
             return;
@@ -180,7 +180,7 @@ public class Money {
         int v_len = _val.length - _val.number.Length;
         if (v_len > 0) length += v_len;
 
-        MulMoney(Convert.ToSingle(_val.number));
+        MulMoney(Convert.ToDouble(_val.number));
     }
 
     public void AddMoney(string _val) {
@@ -373,7 +373,7 @@ public class Money {
     /// when 100 or more, otherwise one addition per unit; the fraction is rounded to three
     /// decimals.
     /// </summary>
-    public static string MulNumString(string _val,float _mulval) {
+    public static string MulNumString(string _val,double _mulval) {
         if (_mulval == 1) {
             return _val;
         } else if (_mulval == 0) {
@@ -387,7 +387,7 @@ public class Money {
         string result_str_small3 = "0";
 
         if (_mulval >= 100) {
-            string m_str = _mulval.ToString("0");
+            string m_str = Math.Floor(_mulval).ToString("0");
             for (int i = 0; i < m_str.Length; i ++) {
                 if (m_str[i] == '0') continue;
 
@@ -405,7 +405,7 @@ public class Money {
         // The fraction's tenths, hundredths and thousandths are each multiplied separately and
         // then shifted right by 1, 2 or 3 digits, e.g. a tenths digit of 5 on 40 gives 200, added
         // as 20.
-        float decimals_val = _mulval % 1f;
+        float decimals_val = (float)(_mulval % 1f);
         decimals_val = Mathf.Round(decimals_val*1000f);
         
         if (decimals_val == 0) {

@@ -47,6 +47,7 @@ public class LanguageTests
             Assert.NotEqual("", pack.QUESTNAMES(1));
             cities.Add(pack.CITYNAME(1) + pack.tip_list_default[0] + pack.tip_list_some_info[1] + pack.tip_list_better_info[1]);
             Assert.Equal("", pack.ITEMNAME(99));
+            Assert.Equal(new[] { "ll", "mm", "nn", "oo" }, pack.MONEY_BIG_UNIT.GetRange(15, 4));
         }
         Assert.Equal(16, cities.Count);
     }
