@@ -131,7 +131,7 @@ public class FBManager : MonoBehaviour
 	{
 		yield return null;
 
-		// Clears the cache again, because the Add calls below throw if an ID is already present.
+		// Clears the cache again; a download still running from an earlier login may set the same IDs.
 		FriendPictureMap.Clear();
 
 		{
@@ -142,7 +142,7 @@ public class FBManager : MonoBehaviour
 			{
 				// The player's own picture goes into the same map as the friends' pictures, keyed
 				// by MyID.
-				FriendPictureMap.Add(MyID, Sprite.Create(tWWW.texture, new Rect(0, 0, tWWW.texture.width, tWWW.texture.height), Vector2.one / 2f));
+				FriendPictureMap[MyID] = Sprite.Create(tWWW.texture, new Rect(0, 0, tWWW.texture.width, tWWW.texture.height), Vector2.one / 2f);
 
 				if(PictureRequests.ContainsKey(MyID))
 				{
@@ -169,7 +169,7 @@ public class FBManager : MonoBehaviour
 				string tID = (string)FriendDataList[i]["id"];
 				Sprite tIcon = Sprite.Create(tWWW.texture, new Rect(0, 0, tWWW.texture.width, tWWW.texture.height), Vector2.one / 2f);
 
-				FriendPictureMap.Add((string)FriendDataList[i]["id"], tIcon);
+				FriendPictureMap[(string)FriendDataList[i]["id"]] = tIcon;
 
 				if(PictureRequests.ContainsKey(tID))
 				{
@@ -181,6 +181,8 @@ public class FBManager : MonoBehaviour
 					PictureRequests[tID].Clear();
 				}
 			}
+
+			tWWW.Dispose();
 		}
 	}
 

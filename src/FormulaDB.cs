@@ -41,8 +41,7 @@ public class FormulaDB
         for (int i = 0; i < json.AsArray.Count; ++i)
         {
             string formula = string.Empty;
-            // Falls back to an empty string, but FormulaMember cannot parse an empty formula and
-            // throws.
+            // Falls back to an empty string, which FormulaMember reads as no recipe item (0).
             if (!string.IsNullOrEmpty(json.AsArray[i]["formula"]))
                 formula = json.AsArray[i]["formula"];
 
@@ -182,9 +181,9 @@ public class FormulaDB
             cardDisplay = _cardDisplay;
             formula = _formula;
             // Takes the text before the first '+' and then before its first ':'. For example,
-            // "1001:2+1002:3" gives 1001. An empty or non-numeric first part makes int.Parse throw
-            // FormatException.
-            reciptItemID = int.Parse(formula.Split('+')[0].Split(':')[0]);
+            // "1001:2+1002:3" gives 1001. An empty formula gives 0; a non-numeric first part makes
+            // int.Parse throw FormatException.
+            if (formula != string.Empty) reciptItemID = int.Parse(formula.Split('+')[0].Split(':')[0]);
         }
 
         public int formulaID { get; private set; }

@@ -34,6 +34,7 @@ public class ManagerDB
 	public void InitDB (JSONNode _json)
 	{	
 		Managers.Clear ();
+		Managerlist.Clear ();
 		this.Version = _json["dataVersion"].AsArray[11]["dataVersion"].AsInt;
 
 		var managerDB = _json["managerDB"];

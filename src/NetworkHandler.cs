@@ -91,6 +91,7 @@ public class NetworkHandler : MonoBehaviour {
 			{
 				ErrorDelegate(_fail, _failarraybyte);
 			}
+			w.Dispose();
 		}
 		else
 		{
@@ -103,10 +104,14 @@ public class NetworkHandler : MonoBehaviour {
 				{
 					ErrorDelegate(w.text, w.bytes);
 				}
+				w.Dispose();
 			}
 			else
 			{
-				ResultDelegate(w.text, w.bytes);
+				if (ResultDelegate != null)
+				{
+					ResultDelegate(w.text, w.bytes);
+				}
 				w.Dispose();
 			}
 		}

@@ -31,6 +31,8 @@ public class TableTests
         Assert.Equal(7, FormulaDB.Instance.Formulas[3].reciptItemID);
         Assert.Equal(111, ManagerDB.Instance.Version);
         Assert.Equal(new[] { 1, 2, 3 }, ManagerDB.Instance.Managers[1].Select(m => m.level));
+        ManagerDB.Instance.InitDB(Merged());
+        Assert.Equal(5, ManagerDB.Instance.Managerlist.Count);
         Assert.Equal((115, 5), (QuestDB.Instance.Version, QuestDB.Instance.QuestList.Count));
         Assert.Equal(QuestDB.QUESTTYPE_FACTORY_OPEN, QuestDB.Instance.QuestList[0].questType);
 
@@ -110,6 +112,6 @@ public class TableTests
     public void FormulaTakesItsFirstItem()
     {
         Assert.Equal(1001, new FormulaDB.FormulaMember(1, 1, 0, 0, 1, 0, 0, 0, "1001:2+1002:3").reciptItemID);
-        Assert.Throws<FormatException>(() => new FormulaDB.FormulaMember(1, 1, 0, 0, 1, 0, 0, 0, ""));
+        Assert.Equal(0, new FormulaDB.FormulaMember(1, 1, 0, 0, 1, 0, 0, 0, "").reciptItemID);
     }
 }

@@ -98,6 +98,13 @@ public class TitleTests
             TestGame.Run(2f, 0.5f);
             Assert.Equal("TIME OUT", failure);
             Assert.False(NetworkHandler.self.isOnRequest);
+
+            GameServer server = new GameServer();
+            NetworkHandler.self.ResultDelegate = null;
+            NetworkHandler.self.ServerRequest(GameServer.DefaultPrefix + "login", new byte[] { 1 });
+            TestGame.Until(() => !NetworkHandler.self.isOnRequest);
+            server.Stop();
+            Assert.False(NetworkHandler.self.isOnRequest);
         }
         finally { silent.Stop(); }
     }
