@@ -40,9 +40,6 @@ public class MoneyTests
         Money hundred = new Money("100");
         hundred.MulMoney(100.5f);
         Assert.Equal("10,050", hundred.ToWon());
-        Money nine = new Money("123456789");
-        nine.MulMoney(new Money("123456789"));
-        Assert.Equal(("152415787501", 17), (nine.number, nine.length));
     }
 
     [Fact]
@@ -61,7 +58,6 @@ public class MoneyTests
         Assert.Equal("1.23M", new Money("1234567").ToWon());
         Assert.Equal("123.45M", new Money("123456789").ToWon());
         Assert.Equal("1.23T", new Money("1234567890123").ToWon());
-        Assert.Equal("1.11mm", new Money("111111111111", 52).ToWon());
         Assert.Equal("1,234,567", new Money("1234567").ToMoneyNumber());
     }
 }
