@@ -91,7 +91,6 @@ public class NetworkHandler : MonoBehaviour {
 			{
 				ErrorDelegate(_fail, _failarraybyte);
 			}
-			w.Dispose();
 		}
 		else
 		{
@@ -104,7 +103,6 @@ public class NetworkHandler : MonoBehaviour {
 				{
 					ErrorDelegate(w.text, w.bytes);
 				}
-				w.Dispose();
 			}
 			else
 			{
@@ -112,9 +110,9 @@ public class NetworkHandler : MonoBehaviour {
 				{
 					ResultDelegate(w.text, w.bytes);
 				}
-				w.Dispose();
 			}
 		}
+		w.Dispose();
 
         isOnRequest = false; 
 	}
