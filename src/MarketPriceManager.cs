@@ -20,11 +20,11 @@ public class MarketPriceManager : MonoBehaviour
   private void Awake()
   {
     MarketPriceManager.Instance = this;
-    UnityEngine.Object.DontDestroyOnLoad((UnityEngine.Object) this);
+    DontDestroyOnLoad(this);
     // Range(0, 20) with integers excludes the upper bound, so step codes are 0 to 19 and name
     // resources marketPrice_0 to marketPrice_19.
-    this.marketStepCodeCurrent = (long) UnityEngine.Random.Range(0, 20);
-    this.marketStepCodeNext = (long) UnityEngine.Random.Range(0, 20);
+    this.marketStepCodeCurrent = UnityEngine.Random.Range(0, 20);
+    this.marketStepCodeNext = UnityEngine.Random.Range(0, 20);
   }
 
   public void marketPriceRefresh(Action<JSONNode> _onend)
@@ -39,10 +39,10 @@ public class MarketPriceManager : MonoBehaviour
   private IEnumerator MarketPriceRefreshProcess()
   {
     MarketPriceManager._Ready = false;
-    ResourceRequest req = Resources.LoadAsync<TextAsset>("marketPrice_" + (object) this.marketStepCodeCurrent);
+    ResourceRequest req = Resources.LoadAsync<TextAsset>("marketPrice_" + this.marketStepCodeCurrent);
     while (!req.isDone)
-      yield return (object) null;
-    if (!string.IsNullOrEmpty((JSON.Parse(((TextAsset) req.asset).text)["marketPrice"]).ToString()))
+      yield return null;
+    if (!string.IsNullOrEmpty(JSON.Parse(((TextAsset) req.asset).text)["marketPrice"].ToString()))
     {
       UserData.Instance.CurrentMarketInfos.Clear();
       UserData.Instance.CurrentMarketAllInfos.Clear();
@@ -53,17 +53,17 @@ public class MarketPriceManager : MonoBehaviour
         // duplicates.
         if (marketPrice[index]["cityCode"].AsInt == NetworkManager.Instance.mUserData.currentCityCode)
         {
-          JSONNode jsonNode = marketPrice[index];
-          int asInt1 = jsonNode["cityCode"].AsInt;
-          JSONNode cityMarketPrice = jsonNode["cityMarketPrice"];
-          for (int index1 = 0; index1 < cityMarketPrice.Count; ++index1)
+          JSONNode cityNode = marketPrice[index];
+          int cityCode = cityNode["cityCode"].AsInt;
+          JSONNode cityMarketPrice = cityNode["cityMarketPrice"];
+          for (int itemIndex = 0; itemIndex < cityMarketPrice.Count; ++itemIndex)
           {
-            int asInt2 = cityMarketPrice[index1]["itemID"].AsInt;
-            int asInt3 = cityMarketPrice[index1]["available"].AsInt;
-            UserData.MarketProduct marketProduct = new UserData.MarketProduct(asInt2, cityMarketPrice[index1]["currentPrice"].AsLong, cityMarketPrice[index1]["medianPrice"].AsLong, asInt1, asInt3);
+            int itemID = cityMarketPrice[itemIndex]["itemID"].AsInt;
+            int available = cityMarketPrice[itemIndex]["available"].AsInt;
+            UserData.MarketProduct marketProduct = new UserData.MarketProduct(itemID, cityMarketPrice[itemIndex]["currentPrice"].AsLong, cityMarketPrice[itemIndex]["medianPrice"].AsLong, cityCode, available);
             // Add throws on a repeated itemID within one city, which would stop the coroutine with
             // _Ready still false.
-            UserData.Instance.CurrentMarketAllInfos.Add(asInt2, marketProduct);
+            UserData.Instance.CurrentMarketAllInfos.Add(itemID, marketProduct);
           }
           break;
         }
@@ -75,64 +75,64 @@ public class MarketPriceManager : MonoBehaviour
     if (DateTime.Compare(DateTime.Now, RefreshTime.AddMinutes(5.0)) > 0)
     {
       RefreshTime = DateTime.Now;
-      this.marketStepCodeCurrent = (long) UnityEngine.Random.Range(0, 20);
+      this.marketStepCodeCurrent = UnityEngine.Random.Range(0, 20);
     }
     // The tip lists are read from the table chosen after the possible re-roll, so they can come
     // from a different file than the city prices loaded above.
-    req = Resources.LoadAsync<TextAsset>("marketPrice_" + (object) this.marketStepCodeCurrent);
+    req = Resources.LoadAsync<TextAsset>("marketPrice_" + this.marketStepCodeCurrent);
     while (!req.isDone)
-      yield return (object) null;
-    JSONNode jsonNode1 = JSON.Parse(((TextAsset) req.asset).text);
-    if (!string.IsNullOrEmpty((jsonNode1["marketPriceTipLowest"]).ToString()))
+      yield return null;
+    JSONNode priceTable = JSON.Parse(((TextAsset) req.asset).text);
+    if (!string.IsNullOrEmpty(priceTable["marketPriceTipLowest"].ToString()))
     {
       UserData.Instance.MarketBestLowPriceTip.Clear();
-      JSONArray asArray = jsonNode1["marketPriceTipLowest"].AsArray;
-      for (int index = 0; index < asArray.Count; ++index)
+      JSONArray tips = priceTable["marketPriceTipLowest"].AsArray;
+      for (int index = 0; index < tips.Count; ++index)
       {
-        int asInt1 = asArray[index]["itemID"].AsInt;
+        int itemID = tips[index]["itemID"].AsInt;
         // Tips are kept only for goods the inventory knows and marks as not yet available
         // (isAvailable == 0).
-        if (UserData.Instance.InventoryProductInfos.ContainsKey(asInt1) && UserData.Instance.InventoryProductInfos[asInt1].isAvailable == 0)
+        if (UserData.Instance.InventoryProductInfos.ContainsKey(itemID) && UserData.Instance.InventoryProductInfos[itemID].isAvailable == 0)
         {
-          JSONNode jsonNode2 = asArray[index];
-          UserData.MarketProduct marketProduct = new UserData.MarketProduct(asInt1, jsonNode2["currentPrice"].AsLong, jsonNode2["medianPrice"].AsLong, jsonNode2["cityCode"].AsInt, 0);
+          JSONNode tipNode = tips[index];
+          UserData.MarketProduct marketProduct = new UserData.MarketProduct(itemID, tipNode["currentPrice"].AsLong, tipNode["medianPrice"].AsLong, tipNode["cityCode"].AsInt, 0);
           UserData.Instance.MarketBestLowPriceTip.Add(marketProduct);
         }
       }
     }
-    if (!string.IsNullOrEmpty((jsonNode1["marketPriceTipHighest"]).ToString()))
+    if (!string.IsNullOrEmpty(priceTable["marketPriceTipHighest"].ToString()))
     {
       UserData.Instance.MarketBestHighPriceTip.Clear();
-      JSONArray asArray = jsonNode1["marketPriceTipHighest"].AsArray;
-      for (int index = 0; index < asArray.Count; ++index)
+      JSONArray tips = priceTable["marketPriceTipHighest"].AsArray;
+      for (int index = 0; index < tips.Count; ++index)
       {
-        int asInt1 = asArray[index]["itemID"].AsInt;
-        if (UserData.Instance.InventoryProductInfos.ContainsKey(asInt1) && UserData.Instance.InventoryProductInfos[asInt1].isAvailable == 0)
+        int itemID = tips[index]["itemID"].AsInt;
+        if (UserData.Instance.InventoryProductInfos.ContainsKey(itemID) && UserData.Instance.InventoryProductInfos[itemID].isAvailable == 0)
         {
-          JSONNode jsonNode2 = asArray[index];
-          UserData.MarketProduct marketProduct = new UserData.MarketProduct(asInt1, jsonNode2["currentPrice"].AsLong, jsonNode2["medianPrice"].AsLong, jsonNode2["cityCode"].AsInt, 0);
+          JSONNode tipNode = tips[index];
+          UserData.MarketProduct marketProduct = new UserData.MarketProduct(itemID, tipNode["currentPrice"].AsLong, tipNode["medianPrice"].AsLong, tipNode["cityCode"].AsInt, 0);
           UserData.Instance.MarketBestHighPriceTip.Add(marketProduct);
         }
       }
     }
-    if (!string.IsNullOrEmpty((jsonNode1["marketPriceTipRandomCity"]).ToString()))
+    if (!string.IsNullOrEmpty(priceTable["marketPriceTipRandomCity"].ToString()))
     {
       UserData.Instance.MarketRandomPriceTip.Clear();
-      JSONArray asArray = jsonNode1["marketPriceTipRandomCity"].AsArray;
-      for (int index = 0; index < asArray.Count; ++index)
+      JSONArray tips = priceTable["marketPriceTipRandomCity"].AsArray;
+      for (int index = 0; index < tips.Count; ++index)
       {
-        int asInt1 = asArray[index]["itemID"].AsInt;
-        if (UserData.Instance.InventoryProductInfos.ContainsKey(asInt1) && UserData.Instance.InventoryProductInfos[asInt1].isAvailable == 0)
+        int itemID = tips[index]["itemID"].AsInt;
+        if (UserData.Instance.InventoryProductInfos.ContainsKey(itemID) && UserData.Instance.InventoryProductInfos[itemID].isAvailable == 0)
         {
-          JSONNode jsonNode2 = asArray[index];
-          UserData.MarketProduct marketProduct = new UserData.MarketProduct(asInt1, jsonNode2["currentPrice"].AsLong, jsonNode2["medianPrice"].AsLong, jsonNode2["cityCode"].AsInt, 0);
+          JSONNode tipNode = tips[index];
+          UserData.MarketProduct marketProduct = new UserData.MarketProduct(itemID, tipNode["currentPrice"].AsLong, tipNode["medianPrice"].AsLong, tipNode["cityCode"].AsInt, 0);
           UserData.Instance.MarketRandomPriceTip.Add(marketProduct);
         }
       }
     }
     // Records which table the tips came from.
     UserData.Instance.MarketStepCode = this.marketStepCodeCurrent;
-    this.OnEndDelegate((JSONNode) null);
+    this.OnEndDelegate(null);
     MarketPriceManager._Ready = true;
   }
 }
