@@ -109,7 +109,7 @@ public class FactoryDatas
 
         // This is the income ratio of the new level to the previous one. For product 1 at level 2,
         // income goes from 120 to 240 per minute, giving 2.
-        float pluscoe=(float)(newValuePerMin - prevValuePerMin)/ (float)prevValuePerMin+1;
+        float pluscoe=(float)(newValuePerMin - prevValuePerMin)/ prevValuePerMin+1;
         // Product 1 at level 2 costs 5 * 2 * (21.0201 / 21), which truncates to 10.
         long buildcost = (long)(prevMember.buildCost * pluscoe*((20+Mathf.Pow(1.01f,_level))/21));
         Factorys[_id].Add(_level, new FactoryMember(time,value, step, maxstep,buildcost));

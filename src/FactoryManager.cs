@@ -157,7 +157,7 @@ public class FactoryManager : MonoBehaviour
 
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Level.text = LevelStr;
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].LevelGauge.fillAmount 
-                    = (float)FactoryDatas.GetData(FactoryID, Level).step / (float)FactoryDatas.GetData(FactoryID, Level).maxStep;
+                    = (float)FactoryDatas.GetData(FactoryID, Level).step / FactoryDatas.GetData(FactoryID, Level).maxStep;
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].UpgradePrice.text = "$" + CurrentBuildCost.ToWon();
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].UpgradeBlockPrice.text = "$" + CurrentBuildCost.ToWon();
 
@@ -242,12 +242,8 @@ public class FactoryManager : MonoBehaviour
                                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Amount.transform.parent.gameObject.SetActive(Amount > 0);
                                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Gauge.fillAmount = BuildSeconds < 0.8f ? 1 : 0;
 
-                                Text tText = FactoryManager.Instance.FactoryUINodeMap[FactoryID].Timer;
-
                                 string tTimeStr = string.Format("{0:00}:{1:00}",  	System.Math.Floor((BuildSeconds % 3600f) / 60f),  	System.Math.Floor(BuildSeconds % 60f));
                                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Timer.text = tTimeStr;
-
-                                tText.text = tTimeStr;
 
                                 WareHouseManager.Instance.UpdateMainAmount();
                             }
@@ -363,7 +359,7 @@ public class FactoryManager : MonoBehaviour
 
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].Level.text = LevelStr;
                 FactoryManager.Instance.FactoryUINodeMap[FactoryID].LevelGauge.fillAmount 
-                    = (float) FactoryDatas.GetData(FactoryID, Level).step / (float)FactoryDatas.GetData(FactoryID, Level).maxStep;                
+                    = (float) FactoryDatas.GetData(FactoryID, Level).step / FactoryDatas.GetData(FactoryID, Level).maxStep;                
 
                 UITextAppearManager.Instance.SetAppear(
                     FactoryManager.Instance.FactoryUINodeMap[FactoryID].LevelGauge.transform,
@@ -423,9 +419,9 @@ public class FactoryManager : MonoBehaviour
         {
             if(Level > 0)
             {
-                bool t = UserData.Instance.TotalMoney.CompareMoney(CurrentBuildCost);
-                FactoryManager.Instance.FactoryUINodeMap[FactoryID].BtnUpgrade.gameObject.SetActive(t);
-                FactoryManager.Instance.FactoryUINodeMap[FactoryID].ImgUpgradeBlock.SetActive(!t);
+                bool canUpgrade = UserData.Instance.TotalMoney.CompareMoney(CurrentBuildCost);
+                FactoryManager.Instance.FactoryUINodeMap[FactoryID].BtnUpgrade.gameObject.SetActive(canUpgrade);
+                FactoryManager.Instance.FactoryUINodeMap[FactoryID].ImgUpgradeBlock.SetActive(!canUpgrade);
             }
         }
     }
